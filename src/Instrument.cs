@@ -1,4 +1,3 @@
-using System;
 using Brimerel.MIP.Platform.Domain;
 
 namespace Brimerel.MIP.Reader.Fluoroskan.Instrument
